@@ -171,7 +171,7 @@ namespace ChangeCreationDate
 
             foreach (FileInfo file in allFiles)
             {
-                if (file.ToString() != "Icon\uF00D") fileOrderViewer.Items.Add(file.ToString()); //where the hek is icon created in filterationville? oh well this solves it.
+                if (file.Name != "Icon\uF00D") fileOrderViewer.Items.Add(file.Name); //where the hek is icon created in filterationville? oh well this solves it.
             }
         }
 
@@ -184,7 +184,7 @@ namespace ChangeCreationDate
             var allDirectories = directories.Where(f => !f.Attributes.HasFlag(FileAttributes.Hidden));//Get ya ones that are only visible ahahahah
 
             foreach (DirectoryInfo thisDirectory in allDirectories)
-                fileOrderViewer.Items.Add(thisDirectory.ToString());
+                fileOrderViewer.Items.Add(thisDirectory.Name);
         }
 
         private void changeSingleButton_Click(object sender, EventArgs e)
