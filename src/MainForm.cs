@@ -232,15 +232,14 @@ namespace ChangeCreationDate
         {
             DateTime creationTime = DateTime.Now;
             DateTime modificationTime = DateTime.Now;
-            // Takes the date from the text box and only the part after the last space of the
-            // picker's string. A Value of 19/12/2018 22:49:48 becomes "22:49:48", so the picker's
-            // own date is ignored. This relies on the current culture putting the time last in the
-            // default DateTime string.
-            if (DateTime.TryParse(cDateDate.Text + " " + cDateTime.Value.ToString().Substring(cDateTime.Value.ToString().LastIndexOf(' ')), out creationTime))
+            // Takes the date from the text box and only the time of the picker's Value, in the
+            // current culture's long time form. A Value of 19/12/2018 22:49:48 gives "22:49:48"
+            // (or "10:49:48 PM"), so the picker's own date is ignored.
+            if (DateTime.TryParse(cDateDate.Text + " " + cDateTime.Value.ToLongTimeString(), out creationTime))
             {
                 // Nothing is written unless both strings parse; on failure the panel still closes
                 // through the back handler below.
-                if (DateTime.TryParse(mDateDate.Text + " " + mDateTime.Value.ToString().Substring(mDateTime.Value.ToString().LastIndexOf(' ')), out modificationTime))
+                if (DateTime.TryParse(mDateDate.Text + " " + mDateTime.Value.ToLongTimeString(), out modificationTime))
                 {
                     File.SetCreationTime(singleSelectedFile, creationTime);
                     File.SetLastWriteTime(singleSelectedFile, modificationTime);

@@ -18,8 +18,8 @@ namespace ChangeCreationDate.Tests
 
         public SingleDateTests()
         {
-            // The program reads the picker's time as the text after the last space, which needs this culture.
-            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+            // A culture whose time ends with AM/PM, to check that the time of day is read back whole.
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
             File.SetLastWriteTime(file, before);
             File.SetLastAccessTime(file, before);
             app = new Harness();
@@ -55,10 +55,10 @@ namespace ChangeCreationDate.Tests
             Assert.Equal(before, app.Get<RadTimePicker>("mDateTime").Value);
 
             app.Get<RadTextBox>("mDateDate").Text = "01/02/2021";
-            app.Get<RadTimePicker>("mDateTime").Value = new DateTime(2000, 1, 1, 10, 11, 12);
+            app.Get<RadTimePicker>("mDateTime").Value = new DateTime(2000, 1, 1, 22, 11, 12);
             app.Click("changeDateButton");
 
-            DateTime entered = new DateTime(2021, 1, 2, 10, 11, 12);
+            DateTime entered = new DateTime(2021, 1, 2, 22, 11, 12);
             Assert.Equal(entered, File.GetLastWriteTime(file));
             Assert.Equal(entered, File.GetLastAccessTime(file));
             Assert.True(app.OnMainMenu);
