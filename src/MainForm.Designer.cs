@@ -39,7 +39,7 @@ namespace ChangeCreationDate
             this.fileReorderBackButton = new Telerik.WinControls.UI.RadButton();
             this.fileButton = new Telerik.WinControls.UI.RadButton();
             this.choicePanel = new System.Windows.Forms.Panel();
-            this.radButton2 = new Telerik.WinControls.UI.RadButton();
+            this.choiceBackButton = new Telerik.WinControls.UI.RadButton();
             this.bothButton = new Telerik.WinControls.UI.RadButton();
             this.directoriesButton = new Telerik.WinControls.UI.RadButton();
             this.fileSystemWatcher1 = new System.IO.FileSystemWatcher();
@@ -61,7 +61,7 @@ namespace ChangeCreationDate
             ((System.ComponentModel.ISupportInitialize)(this.fileReorderBackButton)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fileButton)).BeginInit();
             this.choicePanel.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)(this.radButton2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.choiceBackButton)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.bothButton)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.directoriesButton)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.fileSystemWatcher1)).BeginInit();
@@ -138,7 +138,7 @@ namespace ChangeCreationDate
             // choicePanel
             // 
             this.choicePanel.BackColor = System.Drawing.Color.White;
-            this.choicePanel.Controls.Add(this.radButton2);
+            this.choicePanel.Controls.Add(this.choiceBackButton);
             this.choicePanel.Controls.Add(this.bothButton);
             this.choicePanel.Controls.Add(this.directoriesButton);
             this.choicePanel.Controls.Add(this.fileButton);
@@ -147,16 +147,16 @@ namespace ChangeCreationDate
             this.choicePanel.Size = new System.Drawing.Size(226, 217);
             this.choicePanel.TabIndex = 5;
             // 
-            // radButton2
+            // choiceBackButton
             // 
-            this.radButton2.Font = new System.Drawing.Font("Segoe UI", 10F);
-            this.radButton2.Location = new System.Drawing.Point(86, 165);
-            this.radButton2.Name = "radButton2";
-            this.radButton2.Size = new System.Drawing.Size(54, 48);
-            this.radButton2.TabIndex = 10;
-            this.radButton2.Text = "Back";
-            this.radButton2.ThemeName = "FluentDark";
-            this.radButton2.Click += new System.EventHandler(this.singleDateBackButton_Click);
+            this.choiceBackButton.Font = new System.Drawing.Font("Segoe UI", 10F);
+            this.choiceBackButton.Location = new System.Drawing.Point(86, 165);
+            this.choiceBackButton.Name = "choiceBackButton";
+            this.choiceBackButton.Size = new System.Drawing.Size(54, 48);
+            this.choiceBackButton.TabIndex = 10;
+            this.choiceBackButton.Text = "Back";
+            this.choiceBackButton.ThemeName = "FluentDark";
+            this.choiceBackButton.Click += new System.EventHandler(this.singleDateBackButton_Click);
             // 
             // bothButton
             // 
@@ -337,7 +337,7 @@ namespace ChangeCreationDate
             ((System.ComponentModel.ISupportInitialize)(this.fileReorderBackButton)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fileButton)).EndInit();
             this.choicePanel.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)(this.radButton2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.choiceBackButton)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.bothButton)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.directoriesButton)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.fileSystemWatcher1)).EndInit();
@@ -382,7 +382,7 @@ namespace ChangeCreationDate
         private RadTimePicker cDateTime;
         private RadButton changeDateButton;
         private RadButton fileReorderBackButton;
-        private RadButton radButton2;
+        private RadButton choiceBackButton;
         private RadButton singleDateBackButton;
     }
 }

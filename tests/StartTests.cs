@@ -22,7 +22,7 @@ namespace ChangeCreationDate.Tests
                 Assert.NotEqual(menuSize, app.Form.Size);
                 Assert.Equal(centre, app.Centre);
 
-                app.Click("radButton2");
+                app.Click("choiceBackButton");
                 Assert.True(app.OnMainMenu);
                 Assert.Equal(menuSize, app.Form.Size);
                 Assert.Equal(centre, app.Centre);
